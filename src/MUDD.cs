@@ -19,7 +19,7 @@ namespace mu2v
         {
             try
             {
-                string path = HSGameEngine.GameEngine.Logic.Global.WebPath("Language.xml");
+                string path = Global.WebPath("Language.xml");
                 byte[] bytes = null;
                 if (Application.platform == RuntimePlatform.Android)
                 {
@@ -73,9 +73,7 @@ namespace mu2v
             {
                 // The whole array is deserialized from offset 0; a failure is logged and the
                 // session keeps its previous marriage data.
-                MarriageData_EX exMar = DataHelper.BytesToObject<MarriageData_EX>(data, 0, data.Length);
-                
-                GameInstance.Game.CurrentSession.OtherMarriageData = exMar;
+                GameInstance.Game.CurrentSession.OtherMarriageData = DataHelper.BytesToObject<MarriageData_EX>(data, 0, data.Length);
             }
             catch (Exception e)
             {
